@@ -342,7 +342,7 @@ namespace BCLLog
             // 
             // OKButton
             // 
-            this.OKButton.Location = new System.Drawing.Point(517, 288);
+            this.OKButton.Location = new System.Drawing.Point(517, 305);
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(75, 23);
             this.OKButton.TabIndex = 32;
@@ -354,7 +354,7 @@ namespace BCLLog
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(604, 323);
+            this.ClientSize = new System.Drawing.Size(604, 340);
             this.Controls.Add(this.OKButton);
             this.Controls.Add(this.j_OccupationTextBox);
             this.Controls.Add(this.j_OccupationLabel);

@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BCL.Tests
+{
+    /// <summary>
+    /// Reaches the forms' private members and answers the modal dialogs that they open.
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, Any).GetValue(target);
+        }
+
+        public static void Set(object target, string name, object value)
+        {
+            target.GetType().GetField(name, Any).SetValue(target, value);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, Any).Invoke(target, args);
+        }
+
+        /// <summary>Clicks a menu item or button held in a field of the form.</summary>
+        public static void Click(object form, string name)
+        {
+            object item = Get<object>(form, name);
+            if (item is ToolStripItem)
+                ((ToolStripItem)item).PerformClick();
+            else
+                ((Button)item).PerformClick();
+        }
+
+        /// <summary>
+        /// Once a visible form that fits is open, runs answer on it from a timer tick; the modal
+        /// loop of the dialog that the test opens next runs the timer.
+        /// </summary>
+        public static void Answer(Func<Form, bool> fits, Action<Form> answer)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && fits(f));
+                if (form == null)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+
+        public static void Answer<T>(Action<T> answer) where T : Form
+        {
+            Answer(f => f is T, f => answer((T)f));
+        }
+
+        /// <summary>Answers the message box with the given caption; returns what it said.</summary>
+        public static Func<string> AnswerMessage(string caption, string button)
+        {
+            string said = null;
+            Answer(f => f.Text == caption, f =>
+            {
+                said = string.Join("\n", All(f).OfType<Label>().Select(l => l.Text).Where(t => t != ""));
+                All(f).OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+            return () => said;
+        }
+
+        public static Control[] All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))).ToArray();
+        }
+    }
+}
