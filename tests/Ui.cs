@@ -48,8 +48,15 @@ namespace BCL.Tests
         {
             Timer timer = new Timer();
             timer.Interval = 50;
+            int ticks = 0;
             timer.Tick += delegate
             {
+                // Gives up after ten seconds, so that a dialog that never came answers nothing later.
+                if (++ticks > 200)
+                {
+                    timer.Stop();
+                    return;
+                }
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && fits(f));
                 if (form == null)
                     return;
@@ -71,10 +78,20 @@ namespace BCL.Tests
             string said = null;
             Answer(f => f.Text == caption, f =>
             {
-                said = string.Join("\n", All(f).OfType<Label>().Select(l => l.Text).Where(t => t != ""));
+                said = Get<string>(f, "msgbox_text");
                 All(f).OfType<Button>().First(b => b.Text == button).PerformClick();
             });
             return () => said;
+        }
+
+        /// <summary>Answers Mono's open or save file dialog with the given file.</summary>
+        public static void AnswerFileDialog(string file)
+        {
+            Answer(f => f.GetType().Name == "DialogForm", f =>
+            {
+                All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                All(f).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            });
         }
 
         public static Control[] All(Control parent)
