@@ -32,7 +32,10 @@ namespace BCL.Tests
         public void Dispose()
         {
             if (form != null)
+            {
+                Ui.Get<Timer>(form, "timer").Stop();
                 form.Dispose();
+            }
             files.ForEach(File.Delete);
         }
 
@@ -226,6 +229,202 @@ namespace BCL.Tests
                 settings.limitDate = limit;
                 settings.registationCode = "";
             }
+        }
+
+        [Fact]
+        public void PreferencesAreSavedAndUsed()
+        {
+            string other = Schedule("1430-1530");
+            string wav = Wav();
+            Start();
+            Ui.Answer<Preference>(f =>
+            {
+                Ui.Get<TextBox>(f, "xmlURLTextBox").Text = other;
+                Ui.Get<CheckBox>(f, "convertUTCToJSTCheckBox").Checked = true;
+                Ui.Get<CheckBox>(f, "autoNearTimeCheckBox").Checked = true;
+                Ui.Get<TextBox>(f, "nearTimeTextBox").Text = "7";
+                Ui.Get<CheckBox>(f, "soundOnCheckBox").Checked = true;
+                Ui.Get<TextBox>(f, "soundOnTextBox").Text = "3";
+                Ui.Get<TextBox>(f, "soundTextBox").Text = wav;
+                Ui.Click(f, "OKButton");
+            });
+            Ui.Click(form, "preferenceToolStripMenuItem");
+
+            Settings saved = new Settings();
+            Assert.Equal(new object[] { other, true, true, "7", true, "3", wav },
+                new object[] { saved.XMLURLName, saved.convertUTCToJST, saved.autoNearTime, saved.nearTime, saved.soundOn, saved.soundOnTime, saved.soundFile });
+            Ui.Click(form, "allDataButton");
+            Assert.Equal(new[] { "C|R|L|2330-0030|毎日|100" }, Rows());
+            Assert.Equal(wav, Ui.Get<System.Media.SoundPlayer>(form, "sound").SoundLocation);
+        }
+
+        [Fact]
+        public void TheAlarmPlaysTheSetMinutesBeforeTheSearchedStartAndStops()
+        {
+            settings.soundOn = true;
+            settings.soundOnTime = "1";
+            settings.soundFile = Wav();
+            Start();
+            AwayFromMinuteEnd();
+            SearchBox = HHmm(1);
+            Ui.Call(form, "updateTime", null, EventArgs.Empty);
+            Assert.Equal(1, Ui.Get<int>(form, "soundLoopCount"));
+            for (int i = 0; i < 5; i++)
+                Ui.Call(form, "updateTime", null, EventArgs.Empty);
+            Assert.Equal(5, Ui.Get<int>(form, "soundLoopCount"));
+        }
+
+        [Fact]
+        public void NearTimeRunsByItselfTheSetMinutesAfterTheSearchedStart()
+        {
+            settings.XMLURLName = Schedule("0000-0100");
+            settings.autoNearTime = true;
+            settings.nearTime = "1";
+            Start();
+            AwayFromMinuteEnd();
+            SearchBox = HHmm(-1);
+            Ui.Call(form, "updateTime", null, EventArgs.Empty);
+            Assert.Equal("0000", SearchBox);
+        }
+
+        [Fact]
+        public void TheBrowserIsStartedWithTheSelectedStationsUrl()
+        {
+            string path = Environment.GetEnvironmentVariable("PATH"), tmp = Environment.GetEnvironmentVariable("TMPDIR");
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            try
+            {
+                Environment.SetEnvironmentVariable("PATH", Path.GetFullPath(Path.Combine(Dir, "../../../../stubs")) + ":" + path);
+                Environment.SetEnvironmentVariable("TMPDIR", dir);
+                Start();
+                Ui.Click(form, "StationListButton");
+                Ui.Get<ListView>(form, "bclListView").Items[2].Selected = true;
+                Ui.Click(form, "startWebBrowserToolStripMenuItem");
+                Ui.Get<System.Diagnostics.Process>(form, "ie").WaitForExit();
+                Assert.Equal("http://borealis-world.example/japanese/\n", File.ReadAllText(Path.Combine(dir, "IExplore.log")));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Environment.SetEnvironmentVariable("TMPDIR", tmp);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void BCLLogIsStartedFromBesideTheProgram()
+        {
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Dir;
+            try
+            {
+                Start();
+                Ui.Click(form, "bclLogBToolStripMenuItem");
+                System.Diagnostics.Process log = null;
+                for (int i = 0; i < 50 && log == null; i++, System.Threading.Thread.Sleep(100))
+                    log = System.Diagnostics.Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains("BCLLog.exe"));
+                Assert.NotNull(log);
+                log.Kill();
+                log.WaitForExit();
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+            }
+        }
+
+        static string CommandLine(System.Diagnostics.Process p)
+        {
+            try { return File.ReadAllText("/proc/" + p.Id + "/cmdline"); }
+            catch (IOException) { return ""; }
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void TheScheduleIsUpdatedOnlyWhenTheServersCopyIsNewer(bool newer)
+        {
+            string local = Schedule("0000-0100");
+            settings.XMLURLName = local;
+            string downloaded = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "/Schedule.xml";
+            string kept = File.Exists(downloaded) ? File.ReadAllText(downloaded) : null;
+            System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)free.LocalEndpoint).Port + "/";
+            free.Stop();
+            System.Net.HttpListener server = new System.Net.HttpListener();
+            server.Prefixes.Add(url);
+            server.Start();
+            System.Threading.ThreadPool.QueueUserWorkItem(delegate
+            {
+                while (server.IsListening)
+                {
+                    try
+                    {
+                        System.Net.HttpListenerContext context = server.GetContext();
+                        context.Response.Headers["Last-Modified"] = File.GetLastWriteTimeUtc(local).AddHours(newer ? 1 : -1).ToString("r");
+                        byte[] body = System.Text.Encoding.UTF8.GetBytes(File.ReadAllText(Sample).Replace("Sample Schedule B26", "Updated"));
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                    catch (System.Net.HttpListenerException) { }
+                    catch (ObjectDisposedException) { }
+                }
+            });
+            try
+            {
+                settings.dataupdataUrl = url + "Schedule.xml";
+                Start();
+                Ui.Click(form, "allDataButton");
+                Func<string> asked = Ui.AnswerMessage("情報", "OK");
+                Ui.Click(form, "scheduleDataUpdateToolStripMenuItem");
+                Assert.Equal(newer ? "アップデートしますか？" : null, asked());
+                Assert.Equal(newer ? "BCLAssistant - Updated" : "BCLAssistant - Test", form.Text);
+                Assert.Equal(newer ? Path.GetFullPath(downloaded) : local, Path.GetFullPath(settings.XMLURLName.Replace('\\', '/')));
+            }
+            finally
+            {
+                server.Stop();
+                // The form leaves its XmlReader on the downloaded file to the finalizer.
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                if (kept != null)
+                    File.WriteAllText(downloaded, kept);
+                else if (newer)
+                    File.Delete(downloaded);
+            }
+        }
+
+        [Fact]
+        public void TheHelpFileIsWhereTheHelpMenuLooks()
+        {
+            Assert.True(File.Exists(Path.Combine(Dir, "BCLAssistant.chm")));
+        }
+
+        [Fact]
+        public void CloseEndsTheProgram()
+        {
+            Start();
+            Ui.Click(form, "closeToolStripMenuItem");
+            Assert.True(form.IsDisposed);
+        }
+
+        /// <summary>A tenth of a second of silence as a WAV file.</summary>
+        string Wav()
+        {
+            string file = Path.GetTempFileName();
+            files.Add(file);
+            using (BinaryWriter w = new BinaryWriter(File.Create(file)))
+            {
+                w.Write(System.Text.Encoding.ASCII.GetBytes("RIFF"));
+                w.Write(36 + 1600);
+                w.Write(System.Text.Encoding.ASCII.GetBytes("WAVEfmt "));
+                w.Write(16); w.Write((short)1); w.Write((short)1); w.Write(8000); w.Write(16000); w.Write((short)2); w.Write((short)16);
+                w.Write(System.Text.Encoding.ASCII.GetBytes("data"));
+                w.Write(1600);
+                w.Write(new byte[1600]);
+            }
+            return file;
         }
 
         /// <summary>The trial limit as AssistForm stores it, through its own encryption.</summary>
