@@ -12,6 +12,8 @@ namespace BCL.Tests
     {
         readonly BCLLogForm form = new BCLLogForm();
         readonly string file = Path.GetTempFileName();
+        /// <summary>A file that does not exist yet, so the save dialog does not ask to overwrite.</summary>
+        readonly string newFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
 
         public BCLLogFormTests()
         {
@@ -22,6 +24,7 @@ namespace BCL.Tests
         {
             form.Dispose();
             File.Delete(file);
+            File.Delete(newFile);
         }
 
         void Type(string textBox, string text)
@@ -84,6 +87,142 @@ namespace BCL.Tests
             Ui.Click(form, "PreferenceToolStripMenuItem");
             BCLLog.Properties.Settings saved = new BCLLog.Properties.Settings();
             Assert.Equal(new object[] { 1, "R-1000", 12f }, new object[] { saved.reportLanguage, saved.receiverName, saved.reportFontSize });
+        }
+            string[] Rows(string listView)
+        {
+            return Ui.Get<ListView>(form, listView).Items.Cast<ListViewItem>()
+                .Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(3).Select(s => s.Text))).ToArray();
+        }
+
+        LogSheetArrayController Sheets
+        {
+            get { return Ui.Get<LogSheetArrayController>(form, "logSheets"); }
+        }
+
+        [Fact]
+        public void SheetsAreAddedStampedEditedAndRemoved()
+        {
+            DateTime before = DateTime.Now.AddSeconds(-1);
+            AddSheet("Radio A");
+            AddSheet("Radio B");
+            LogSheet second = (LogSheet)Sheets[1];
+            Assert.InRange(DateTime.Parse(second.RegistDate), before, DateTime.Now);
+            Assert.Equal(second.RegistDate, Ui.Get<TextBox>(form, "registDateTextBox").Text);
+            Assert.Equal(new[] { "2026/12/01|Radio A", "2026/12/01|Radio B" }, Rows("logSheetListView").Select(r => r.TrimEnd('|')));
+            Assert.Equal(new[] { "9750", "Japanese", "Clear" }, new[] { second.Frequency, second.Language, second.Comment });
+
+            Ui.Get<ListView>(form, "logSheetListView").Items[0].Selected = true;
+            Ui.Click(form, "sheetRemoveButton");
+            Assert.Equal(new[] { "Radio B" }, Sheets.Cast<LogSheet>().Select(x => x.RadioStation));
+            Assert.Equal(new[] { "2026/12/01|Radio B" }, Rows("logSheetListView").Select(r => r.TrimEnd('|')));
+        }
+
+        [Fact]
+        public void EntriesAreAddedEditedAndRemoved()
+        {
+            AddSheet("Radio A");
+            Ui.Click(form, "contentsAddButton");
+            Type("timeTextBox", "1215");
+            Type("contentTextBox", "Music");
+            Ui.Get<ListView>(form, "receiveContentsListView").Items[0].Selected = true;
+            Type("codeTextBox", "35333");
+            Assert.Equal(new[] { "1200|News|35333", "1215|Music|" }, Rows("receiveContentsListView"));
+
+            Ui.Click(form, "contentsRemoveButton");
+            Assert.Equal(new[] { "1215|Music|" }, Rows("receiveContentsListView"));
+            Assert.Equal("1215", ((ReceiveContent)((LogSheet)Sheets[0]).ReceiveContents[0]).Time);
+        }
+
+        [Fact]
+        public void SinpoIsSetOnlyWhenAllFiveAreChosen()
+        {
+            AddSheet("Radio A");
+            string[] combos = { "codeSComboBox", "codeIComboBox", "codeNComboBox", "codePComboBox", "codeOComboBox" };
+            for (int i = 0; i < 5; i++)
+                Ui.Get<ComboBox>(form, combos[i]).SelectedIndex = i;
+            Ui.Click(form, "setCodeButton");
+            Assert.Equal("54321", Ui.Get<TextBox>(form, "codeTextBox").Text);
+
+            Ui.Get<ComboBox>(form, "codeNComboBox").SelectedIndex = -1;
+            Ui.Get<ComboBox>(form, "codeSComboBox").SelectedIndex = 4;
+            Ui.Click(form, "setCodeButton");
+            Assert.Equal("54321", ((ReceiveContent)((LogSheet)Sheets[0]).ReceiveContents[0]).Code);
+        }
+
+        [Fact]
+        public void SheetsSavedAsAFileAreOpenedTheSame()
+        {
+            Ui.Click(form, "sheetAddButton");
+            Type("radioStationTextBox", "Radio A");
+            AddSheet("Radio B");
+            Ui.AnswerFileDialog(newFile);
+            Ui.Click(form, "fileSaveWithNameToolStripMenuItem");
+
+            using (BCLLogForm other = new BCLLogForm())
+            {
+                other.Show();
+                Ui.Click(other, "sheetAddButton");
+                Ui.Get<TextBox>(other, "radioStationTextBox").Text = "Unsaved";
+                Ui.Answer<SaveConfirmationForm>(f => Ui.All(f).OfType<Button>().Single(b => b.Text == "保存しない").PerformClick());
+                Ui.AnswerFileDialog(newFile);
+                Ui.Click(other, "fileOpenToolStripMenuItem");
+                Func<LogSheetArrayController, string> dump = sheets => XMLString(new XMLDatabase().create(sheets));
+                Assert.Equal(dump(Sheets), dump(Ui.Get<LogSheetArrayController>(other, "logSheets")));
+                Assert.Equal(new[] { "|Radio A", "2026/12/01|Radio B" }, Ui.Get<ListView>(other, "logSheetListView").Items.Cast<ListViewItem>()
+                    .Select(i => i.SubItems[0].Text + "|" + i.SubItems[1].Text));
+            }
+        }
+
+        static string XMLString(XElement element)
+        {
+            return element.ToString();
+        }
+
+        [Fact]
+        public void AutoReadSaveLoadsTheFileAtStartAndSavesItOnClose()
+        {
+            BCLLog.Properties.Settings settings = BCLLog.Properties.Settings.Default;
+            try
+            {
+                AddSheet("Radio A");
+                Ui.Set(form, "currentFileName", file);
+                Ui.Click(form, "fileSaveToolStripMenuItem");
+                Ui.Click(form, "autoToolStripMenuItem");
+                Assert.Equal(file, settings.autoFileName);
+
+                using (BCLLogForm next = new BCLLogForm())
+                {
+                    next.Show();
+                    Assert.Equal(new[] { "Radio A" }, Ui.Get<LogSheetArrayController>(next, "logSheets").Cast<LogSheet>().Select(x => x.RadioStation));
+                    Ui.Get<TextBox>(next, "radioStationTextBox").Text = "Radio C";
+                    Ui.Click(next, "closeToolStripMenuItem");
+                    Assert.Contains("Radio C", File.ReadAllText(file));
+                }
+
+                Ui.Click(form, "autoToolStripMenuItem");
+                Assert.Equal(new object[] { false, "" }, new object[] { settings.autoReadSave, settings.autoFileName });
+            }
+            finally
+            {
+                settings.autoReadSave = false;
+                settings.autoFileName = "";
+            }
+        }
+
+        [Fact]
+        public void TheOnScreenReportShowsTheSelectedSheet()
+        {
+            AddSheet("Radio A");
+            AddSheet("Radio B");
+            Ui.Click(form, "receptionReportToolStripMenuItem");
+            ReceptionReportForm report = Application.OpenForms.OfType<ReceptionReportForm>().Single();
+            using (report)
+            using (System.Drawing.Bitmap page = new System.Drawing.Bitmap(report.Width, report.Height))
+            {
+                report.DrawToBitmap(page, new System.Drawing.Rectangle(0, 0, page.Width, page.Height));
+                Assert.Same(Sheets[1], Ui.Get<LogSheet>(report, "sheet"));
+                Assert.True(report.Visible);
+            }
         }
     }
 }

@@ -82,6 +82,7 @@ namespace BCLLog
             this.printSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printPreviewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.receptionReportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -483,6 +484,7 @@ namespace BCLLog
             this.printSetupToolStripMenuItem,
             this.printPreviewToolStripMenuItem,
             this.printToolStripMenuItem,
+            this.receptionReportToolStripMenuItem,
             this.toolStripSeparator2,
             this.closeToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
@@ -554,6 +556,13 @@ namespace BCLLog
             this.printToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
             this.printToolStripMenuItem.Text = "印刷(&P)";
             this.printToolStripMenuItem.Click += new System.EventHandler(this.printToolStripMenuItem_Click);
+            // 
+            // receptionReportToolStripMenuItem
+            // 
+            this.receptionReportToolStripMenuItem.Name = "receptionReportToolStripMenuItem";
+            this.receptionReportToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.receptionReportToolStripMenuItem.Text = "受信報告書の表示(&V)";
+            this.receptionReportToolStripMenuItem.Click += new System.EventHandler(this.receptionReportToolStripMenuItem_Click);
             // 
             // toolStripSeparator2
             // 
@@ -726,6 +735,7 @@ namespace BCLLog
         private System.Windows.Forms.SaveFileDialog fileSaveFileDialog;
         private System.Windows.Forms.ToolStripMenuItem autoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem receptionReportToolStripMenuItem;
         private System.Windows.Forms.TextBox languageTextBox;
         private System.Windows.Forms.Label label14;
         private System.Drawing.Printing.PrintDocument printDocument;

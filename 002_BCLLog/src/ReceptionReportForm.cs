@@ -104,11 +104,11 @@ namespace BCLLog
         		float	pageLeft	=	e.ClipRectangle.Left;
         		float	pageTop		=	e.ClipRectangle.Top;
             	PointF	drawPoint	=	new PointF ( pageLeft, pageTop );
-            	printFont	=	new Font ( st.reportFontName, 16 );
+            	printFont	=	new Font ( st.englishFontName, 16 );
             	SizeF	size		=	drawString ( e.Graphics, "RECEPTION REPORT", null, printFont, drawPoint, e.ClipRectangle.Width, true );
             	drawPoint.Y	+=	size.Height;
 
-            	printFont	=	new Font ( st.reportFontName, st.reportFontSize );
+            	printFont	=	new Font ( st.englishFontName, st.reportFontSize );
             	size	=	drawString ( e.Graphics, "Dear Sirs,", null, printFont, drawPoint, e.ClipRectangle.Width, false );
             	drawPoint.Y	+=	size.Height;
             	size	=	drawString ( e.Graphics, "It is with great pleasure that I report reception of your broadcasting as follows;", null, printFont, drawPoint, e.ClipRectangle.Width, false );
@@ -190,9 +190,9 @@ namespace BCLLog
             	// size here belongs to the last code string, or to the SINPO header if there are
             	// no entries, so the gap scales with that height.
             	drawPoint.Y	=	linePoint.Y + size.Height * 2;
-            	size	=	drawString ( e.Graphics, "Receiver: {0}",	st.receiver,	printFont, drawPoint, e.ClipRectangle.Width, false );
+            	size	=	drawString ( e.Graphics, "Receiver: {0}",	st.receiverName,	printFont, drawPoint, e.ClipRectangle.Width, false );
             	drawPoint.Y	+=	size.Height;
-            	size	=	drawString ( e.Graphics, "Antenna: {0}",	st.antenna,	printFont, drawPoint, e.ClipRectangle.Width, false );
+            	size	=	drawString ( e.Graphics, "Antenna: {0}",	st.anntenaName,	printFont, drawPoint, e.ClipRectangle.Width, false );
             	drawPoint.Y	+=	size.Height;
             	size	=	drawString ( e.Graphics, "My impressions of your programs: {0}",	this.sheet.Comment,	printFont, drawPoint, e.ClipRectangle.Width, false );
             	drawPoint.Y	+=	size.Height * 2;
