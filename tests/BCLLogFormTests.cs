@@ -224,5 +224,50 @@ namespace BCL.Tests
                 Assert.True(report.Visible);
             }
         }
+            [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void ThePreviewDrawsTheReportInEitherLanguage(int language)
+        {
+            BCLLog.Properties.Settings.Default.reportLanguage = language;
+            BCLLog.Properties.Settings.Default.englishFontName = "Arial";
+            BCLLog.Properties.Settings.Default.japaneseFontName = "ＭＳ 明朝";
+            AddSheet("Radio A");
+            int inked = 0;
+            System.Reflection.FieldInfo pages = typeof(PrintPreviewControl).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .First(x => x.FieldType == typeof(System.Drawing.Printing.PreviewPageInfo[]));
+            // The preview draws its pages when it is first painted.
+            Ui.Answer(f => f is PrintPreviewDialog && pages.GetValue(((PrintPreviewDialog)f).PrintPreviewControl) != null, f =>
+            {
+                System.Drawing.Bitmap page = new System.Drawing.Bitmap(((System.Drawing.Printing.PreviewPageInfo[])pages.GetValue(((PrintPreviewDialog)f).PrintPreviewControl))[0].Image);
+                for (int x = 0; x < page.Width; x += 2)
+                    for (int y = 0; y < page.Height; y += 2)
+                        if (page.GetPixel(x, y).GetBrightness() < 0.5)
+                            inked++;
+                f.Close();
+            });
+            Ui.Click(form, "printPreviewToolStripMenuItem");
+            Assert.InRange(inked, 1000, int.MaxValue);
+        }
+
+        [Fact]
+        public void PrintingSendsThePageToThePrinter()
+        {
+            string pdfs = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+            string[] before = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs) : new string[0];
+            AddSheet("Radio A");
+            bool setup = false;
+            Ui.Answer(f => f.GetType().Name == "DialogForm", f => { setup = true; Ui.All(f).OfType<Button>().First(b => b.Text == "OK").PerformClick(); });
+            Ui.Click(form, "printSetupToolStripMenuItem");
+            Assert.True(setup);
+            Ui.Press("Print", "OK");
+            Ui.Click(form, "printToolStripMenuItem");
+            string pdf = null;
+            for (int i = 0; i < 100 && pdf == null; i++, System.Threading.Thread.Sleep(200))
+                pdf = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs).Except(before).FirstOrDefault() : null;
+            Assert.NotNull(pdf);
+            System.Threading.Thread.Sleep(500);
+            File.Delete(pdf);
+        }
     }
 }

@@ -76,12 +76,19 @@ namespace BCL.Tests
         public static Func<string> AnswerMessage(string caption, string button)
         {
             string said = null;
+            Press(caption, button, f => said = Get<string>(f, "msgbox_text"));
+            return () => said;
+        }
+
+        /// <summary>Presses a button of the dialog with the given caption, after looking at it.</summary>
+        public static void Press(string caption, string button, Action<Form> look = null)
+        {
             Answer(f => f.Text == caption, f =>
             {
-                said = Get<string>(f, "msgbox_text");
+                if (look != null)
+                    look(f);
                 All(f).OfType<Button>().First(b => b.Text == button).PerformClick();
             });
-            return () => said;
         }
 
         /// <summary>Answers Mono's open or save file dialog with the given file.</summary>
