@@ -319,10 +319,11 @@ namespace BCL.Tests
             try
             {
                 Start();
+                int[] running = System.Diagnostics.Process.GetProcesses().Select(p => p.Id).ToArray();
                 Ui.Click(form, "bclLogBToolStripMenuItem");
                 System.Diagnostics.Process log = null;
                 for (int i = 0; i < 50 && log == null; i++, System.Threading.Thread.Sleep(100))
-                    log = System.Diagnostics.Process.GetProcesses().FirstOrDefault(p => CommandLine(p).Contains("BCLLog.exe"));
+                    log = System.Diagnostics.Process.GetProcesses().FirstOrDefault(p => !running.Contains(p.Id) && CommandLine(p).Contains("BCLLog.exe"));
                 Assert.NotNull(log);
                 log.Kill();
                 log.WaitForExit();
