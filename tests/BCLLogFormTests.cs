@@ -166,16 +166,11 @@ namespace BCL.Tests
                 Ui.Answer<SaveConfirmationForm>(f => Ui.All(f).OfType<Button>().Single(b => b.Text == "保存しない").PerformClick());
                 Ui.AnswerFileDialog(newFile);
                 Ui.Click(other, "fileOpenToolStripMenuItem");
-                Func<LogSheetArrayController, string> dump = sheets => XMLString(new XMLDatabase().create(sheets));
+                Func<LogSheetArrayController, string> dump = sheets => new XMLDatabase().create(sheets).ToString();
                 Assert.Equal(dump(Sheets), dump(Ui.Get<LogSheetArrayController>(other, "logSheets")));
                 Assert.Equal(new[] { "|Radio A", "2026/12/01|Radio B" }, Ui.Get<ListView>(other, "logSheetListView").Items.Cast<ListViewItem>()
                     .Select(i => i.SubItems[0].Text + "|" + i.SubItems[1].Text));
             }
-        }
-
-        static string XMLString(XElement element)
-        {
-            return element.ToString();
         }
 
         [Fact]
