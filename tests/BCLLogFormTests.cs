@@ -105,6 +105,8 @@ namespace BCL.Tests
             DateTime before = DateTime.Now.AddSeconds(-1);
             AddSheet("Radio A");
             AddSheet("Radio B");
+            Ui.Set(form, "currentFileName", file);
+            Ui.Click(form, "fileSaveToolStripMenuItem");
             LogSheet second = (LogSheet)Sheets[1];
             Assert.InRange(DateTime.Parse(second.RegistDate), before, DateTime.Now);
             Assert.Equal(second.RegistDate, Ui.Get<TextBox>(form, "registDateTextBox").Text);
@@ -115,6 +117,20 @@ namespace BCL.Tests
             Ui.Click(form, "sheetRemoveButton");
             Assert.Equal(new[] { "Radio B" }, Sheets.Cast<LogSheet>().Select(x => x.RadioStation));
             Assert.Equal(new[] { "2026/12/01|Radio B" }, Rows("logSheetListView").Select(r => r.TrimEnd('|')));
+
+            // Removing a sheet is a change to save.
+            Ui.Answer<SaveConfirmationForm>(f => Ui.All(f).OfType<Button>().Single(b => b.Text == "保存する").PerformClick());
+            Ui.Click(form, "closeToolStripMenuItem");
+            Assert.DoesNotContain("Radio A", File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void SavingANewSheetAsksForAFileName()
+        {
+            Ui.Click(form, "sheetAddButton");
+            Ui.AnswerFileDialog(newFile);
+            Ui.Click(form, "fileSaveToolStripMenuItem");
+            Assert.Single(XElement.Load(newFile).Elements("LogSheet"));
         }
 
         [Fact]
@@ -157,6 +173,10 @@ namespace BCL.Tests
             AddSheet("Radio B");
             Ui.AnswerFileDialog(newFile);
             Ui.Click(form, "fileSaveWithNameToolStripMenuItem");
+            // Cancelling the open dialog keeps the sheets shown.
+            Ui.Answer(f => f.GetType().Name == "DialogForm", f => Ui.All(f).OfType<Button>().First(b => b.Text == "Cancel").PerformClick());
+            Ui.Click(form, "fileOpenToolStripMenuItem");
+            Assert.Equal(new[] { "|Radio A", "2026/12/01|Radio B" }, Rows("logSheetListView").Select(r => r.TrimEnd('|')));
 
             using (BCLLogForm other = new BCLLogForm())
             {
@@ -204,6 +224,34 @@ namespace BCL.Tests
             }
         }
 
+        static System.Drawing.Bitmap Paint(Form report, System.Drawing.Rectangle clip)
+        {
+            System.Drawing.Bitmap page = new System.Drawing.Bitmap(report.ClientSize.Width, report.ClientSize.Height);
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(page))
+            {
+                g.SetClip(clip);
+                Ui.Call(report, "OnPaint", new PaintEventArgs(g, clip));
+            }
+            return page;
+        }
+
+        [Fact]
+        public void TheOnScreenReportOfASheetWithoutEntriesRepaintsInPart()
+        {
+            BCLLog.Properties.Settings.Default.reportLanguage = 0;
+            Ui.Click(form, "sheetAddButton");
+            Type("radioStationTextBox", "Radio A");
+            Ui.Click(form, "receptionReportToolStripMenuItem");
+            using (ReceptionReportForm report = Application.OpenForms.OfType<ReceptionReportForm>().Single())
+            {
+                System.Drawing.Rectangle part = new System.Drawing.Rectangle(0, 40, report.ClientSize.Width, 60);
+                System.Drawing.Bitmap whole = Paint(report, report.ClientRectangle), piece = Paint(report, part);
+                for (int y = part.Top; y < part.Bottom; y++)
+                    for (int x = part.Left; x < part.Right; x++)
+                        Assert.Equal(whole.GetPixel(x, y), piece.GetPixel(x, y));
+            }
+        }
+
         [Fact]
         public void TheOnScreenReportShowsTheSelectedSheet()
         {
@@ -243,6 +291,39 @@ namespace BCL.Tests
             });
             Ui.Click(form, "printPreviewToolStripMenuItem");
             Assert.InRange(inked, 1000, int.MaxValue);
+        }
+
+        /// <summary>Draws the selected sheet's report page through the form's print document.</summary>
+        System.Drawing.Bitmap Page()
+        {
+            System.Drawing.Printing.PrintDocument document = Ui.Get<System.Drawing.Printing.PrintDocument>(form, "printDocument");
+            System.Drawing.Printing.PreviewPrintController preview = new System.Drawing.Printing.PreviewPrintController();
+            document.PrintController = preview;
+            document.Print();
+            return new System.Drawing.Bitmap(preview.GetPreviewPageInfo()[0].Image);
+        }
+
+        static int LowestInkedRow(System.Drawing.Bitmap page)
+        {
+            for (int y = page.Height - 1; y >= 0; y--)
+                for (int x = 0; x < page.Width; x++)
+                    if (page.GetPixel(x, y).GetBrightness() < 0.5)
+                        return y;
+            return -1;
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void ASheetWithoutEntriesIsPrintedAndALongCommentWhole(int language)
+        {
+            BCLLog.Properties.Settings.Default.reportLanguage = language;
+            Ui.Click(form, "sheetAddButton");
+            Type("radioStationTextBox", "Radio A");
+            Type("commentTextBox", "Clear");
+            int oneLine = LowestInkedRow(Page());
+            Type("commentTextBox", string.Join("\n", Enumerable.Range(1, 20).Select(i => "Line " + i)));
+            Assert.InRange(LowestInkedRow(Page()) - oneLine, 150, int.MaxValue);
         }
 
         [Fact]

@@ -796,6 +796,7 @@ namespace BCLLog
             LogSheet sheet = new LogSheet();
 
             logSheets.Add(sheet);
+            updated = true;
 
             ListViewItem item = new ListViewItem();
 
@@ -817,6 +818,7 @@ namespace BCLLog
                 return;
 
             logSheets.RemoveAt(index);
+            updated = true;
             logSheetListView.Items.RemoveAt(index);
             receiveContentsListView.Items.Clear();
             clearContentsButton_Click(this, null);
@@ -932,6 +934,7 @@ namespace BCLLog
             ReceiveContent content = new ReceiveContent();
 
             sheet.ReceiveContents.Add(content);
+            updated = true;
 
             ListViewItem item = new ListViewItem();
 
@@ -955,6 +958,7 @@ namespace BCLLog
             LogSheet sheet = (LogSheet)logSheets[sheetIndex];
 
             sheet.ReceiveContents.RemoveAt(index);
+            updated = true;
             receiveContentsListView.Items.RemoveAt(index);
 
             if (receiveContentsListView.Items.Count <= 0)
@@ -1072,8 +1076,6 @@ namespace BCLLog
                     return;
             }
 
-            logSheetListView.Items.Clear();
-            receiveContentsListView.Items.Clear();
             fileOpenFileDialog.Filter = "All files (*.*)|*.*|XML files (*.xml)|*.xml";
             fileOpenFileDialog.FilterIndex = 2;
             fileOpenFileDialog.FileName = currentFileName;
@@ -1083,6 +1085,8 @@ namespace BCLLog
             if (result != DialogResult.OK)
                 return;
 
+            logSheetListView.Items.Clear();
+            receiveContentsListView.Items.Clear();
             currentFileName = fileOpenFileDialog.FileName;
 
             XMLDatabase database = new XMLDatabase();
@@ -1119,7 +1123,7 @@ namespace BCLLog
             if (logSheets.Count <= 0)
                 return;
 
-            if (currentFileName == "" && updated)
+            if (currentFileName == "")
             {
                 fileSaveFileDialog.Filter = "All files (*.*)|*.*|XML files (*.xml)|*.xml";
                 fileSaveFileDialog.FilterIndex = 2;

@@ -29,8 +29,13 @@ namespace BCLLog
             // Stamped with the creation time in the current culture's format, so the stored text
             // depends on the machine's locale.
             registDate = DateTime.Now.ToString();
-            // Starts empty; the report reads the first and last entries, so at least one must be
-            // added before printing.
+            // Empty strings, not null, so that a new sheet can be saved as it is.
+            receiveDate = "";
+            radioStation = "";
+            frequency = "";
+            language = "";
+            comment = "";
+            // Starts empty; the report leaves the time span empty until an entry is added.
             receiveContents = new ArrayList();
         }
 

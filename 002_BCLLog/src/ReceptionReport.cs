@@ -88,9 +88,8 @@ namespace BCLLog
         {
             string s = argString != null ?
                 string.Format(format, argString) : format;
-            // Height is capped at 100 units, so a wrapped text taller than that is measured, and
-            // therefore drawn, cut off.
-            SizeF size = measureString(g, s, null, font, new SizeF(width, 100));
+            // Only the width is limited, so a wrapped text is measured, and drawn, at its full height.
+            SizeF size = measureString(g, s, null, font, new SizeF(width, float.MaxValue));
             if (centering) // 中央寄せ
             {
                 // Shifts right by half the spare width; e.g. width 400 and text 100 wide moves X
@@ -152,6 +151,7 @@ namespace BCLLog
                 printFont, pos, drawWidth, true);
             pos.Y += size.Height + 10;
 
+            printFont.Dispose();
             printFont = new Font(settings.englishFontName,
                                  settings.reportFontSize);
 
@@ -175,16 +175,19 @@ namespace BCLLog
             size = drawString(e.Graphics, "Date: {0}", sheet.ReceiveDate,
                                       printFont, pos, drawWidth, false);
             pos.Y += size.Height;
-            string start;
-            string end;
-            // Throws if ReceiveContents is empty; the time span is taken as first entry to last
-            // entry in list order, not sorted by time.
-            ReceiveContent content1 =
-                (ReceiveContent)sheet.ReceiveContents[0];
-            ReceiveContent content2 =
-                (ReceiveContent)sheet.ReceiveContents[sheet.ReceiveContents.Count - 1];
-            start = content1.Time;
-            end = content2.Time;
+            string start = "";
+            string end = "";
+            // The time span is taken as first entry to last entry in list order, not sorted by
+            // time; a sheet with no entries leaves it empty.
+            if (sheet.ReceiveContents.Count > 0)
+            {
+                ReceiveContent content1 =
+                    (ReceiveContent)sheet.ReceiveContents[0];
+                ReceiveContent content2 =
+                    (ReceiveContent)sheet.ReceiveContents[sheet.ReceiveContents.Count - 1];
+                start = content1.Time;
+                end = content2.Time;
+            }
             string time = string.Format("{0} - {1}", start, end);
             size = drawString(e.Graphics, "Time: {0} GMT", time,
                                       printFont, pos, drawWidth, false);
@@ -225,7 +228,7 @@ namespace BCLLog
                                      pos.Y + size.Height + 1);
             // Rule runs 1 unit below the heading row; data starts 1 unit below that so it does not
             // touch the line.
-            e.Graphics.DrawLine(new Pen(Brushes.Black), start_, end_);
+            e.Graphics.DrawLine(Pens.Black, start_, end_);
             PointF pos2 = new PointF(); // 次にデータが始まる位置を記憶しておく
             pos2.Y = pos.Y + size.Height + 2;
             // それぞれ横方向の位置を決め打ち
@@ -303,6 +306,7 @@ namespace BCLLog
             size = drawString(e.Graphics, "Occupation: {0}",
                                       settings.e_Occupation,
                                       printFont, pos, drawWidth / 2, false);
+            printFont.Dispose();
         }
 
         /// <summary>
@@ -330,6 +334,7 @@ namespace BCLLog
                 printFont, pos, drawWidth, true);
             pos.Y += size.Height + 10;
 
+            printFont.Dispose();
             printFont = new Font(settings.japaneseFontName,
                                  settings.reportFontSize);
 
@@ -351,16 +356,19 @@ namespace BCLLog
             size = drawString(e.Graphics, "受信日: {0}", sheet.ReceiveDate,
                                       printFont, pos, drawWidth, false);
             pos.Y += size.Height;
-            string start;
-            string end;
-            // As on the English page, an empty list throws here, and the span is first entry to
-            // last entry.
-            ReceiveContent content1 =
-                (ReceiveContent)sheet.ReceiveContents[0];
-            ReceiveContent content2 =
-                (ReceiveContent)sheet.ReceiveContents[sheet.ReceiveContents.Count - 1];
-            start = content1.Time;
-            end = content2.Time;
+            string start = "";
+            string end = "";
+            // As on the English page, the span is first entry to last entry, and empty when the
+            // list is.
+            if (sheet.ReceiveContents.Count > 0)
+            {
+                ReceiveContent content1 =
+                    (ReceiveContent)sheet.ReceiveContents[0];
+                ReceiveContent content2 =
+                    (ReceiveContent)sheet.ReceiveContents[sheet.ReceiveContents.Count - 1];
+                start = content1.Time;
+                end = content2.Time;
+            }
             string time = string.Format("{0} - {1}", start, end);
             size = drawString(e.Graphics, "受信時間: {0} JST", time,
                                       printFont, pos, drawWidth, false);
@@ -392,7 +400,7 @@ namespace BCLLog
                                        pos.Y + size.Height + 1);
             PointF end_ = new PointF((leftMargin + drawWidth),
                                      pos.Y + size.Height + 1);
-            e.Graphics.DrawLine(new Pen(Brushes.Black), start_, end_);
+            e.Graphics.DrawLine(Pens.Black, start_, end_);
             PointF pos2 = new PointF(); // 次にデータが始まる位置を記憶しておく
             pos2.Y = pos.Y + size.Height + 2;
             // それぞれ横方向の位置を決め打ち
@@ -467,6 +475,7 @@ namespace BCLLog
             size = drawString(e.Graphics, "職業: {0}",
                                       settings.j_Occupation,
                                       printFont, pos, drawWidth / 2, false);
+            printFont.Dispose();
         }
     }    
 }

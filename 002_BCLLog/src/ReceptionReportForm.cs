@@ -24,6 +24,7 @@ namespace BCLLog
         	PrintDocument	doc	=	new	PrintDocument();
         	PageSettings	ps	=	doc.PrinterSettings.DefaultPageSettings;
         	this.Bounds	=	ps.Bounds;
+        	doc.Dispose();
         }
 
         /// <summary>
@@ -66,9 +67,9 @@ namespace BCLLog
         {
        		string	result	=	( argString != null	)?	 String.Format ( format, argString )	:	format ;
        		// The result is passed as the format with a null argument so it is not formatted
-       		// twice, and braces inside user data cannot break String.Format. Height is capped at
-       		// 100, so longer wrapped text is clipped.
-       		SizeF	size	=	measureString ( g, result, null, font, new SizeF ( width, 100 ) );
+       		// twice, and braces inside user data cannot break String.Format. Only the width is
+       		// limited, so wrapped text keeps its full height.
+       		SizeF	size	=	measureString ( g, result, null, font, new SizeF ( width, float.MaxValue ) );
        		if ( centering )	{
        			// Centering ignores the given X and uses the width alone. It only centres on the
        			// page when width is the full page width and the page starts at zero.
@@ -85,22 +86,22 @@ namespace BCLLog
         	Settings	st	=	Settings.Default;
         	base.OnPaint ( e );
 
-        	// Clears only the region being repainted. The page drawing below also uses this clip
-        	// rectangle as its page.
+        	// Clears only the region being repainted. The page drawing below lays out the whole
+        	// client area as its page; the clip keeps it to the repainted region.
         	e.Graphics.FillRectangle ( Brushes.White, e.ClipRectangle );
 
 			// Only reportLanguage 0 has a page drawn; any other value leaves the page blank.
 			if ( st.reportLanguage != 0 ) {
 				return;
 			}
-        		drawEnglishPage ( e );
+        		drawEnglishPage ( new PaintEventArgs ( e.Graphics, this.ClientRectangle ) );
         }
 
         private void	drawEnglishPage ( PaintEventArgs e )	{
         	Settings	st	=	Settings.Default;
         	
-        		// The page origin and width come from the clip rectangle, so a partial repaint
-        		// lays the page out inside the invalidated area only.
+        		// The page origin and width come from the rectangle that OnPaint passes, the whole
+        		// client area.
         		float	pageLeft	=	e.ClipRectangle.Left;
         		float	pageTop		=	e.ClipRectangle.Top;
             	PointF	drawPoint	=	new PointF ( pageLeft, pageTop );
@@ -108,6 +109,7 @@ namespace BCLLog
             	SizeF	size		=	drawString ( e.Graphics, "RECEPTION REPORT", null, printFont, drawPoint, e.ClipRectangle.Width, true );
             	drawPoint.Y	+=	size.Height;
 
+            	printFont.Dispose();
             	printFont	=	new Font ( st.englishFontName, st.reportFontSize );
             	size	=	drawString ( e.Graphics, "Dear Sirs,", null, printFont, drawPoint, e.ClipRectangle.Width, false );
             	drawPoint.Y	+=	size.Height;
@@ -121,11 +123,15 @@ namespace BCLLog
             	size	=	drawString ( e.Graphics, "Date: {0}",		this.sheet.ReceiveDate,			printFont, drawPoint, e.ClipRectangle.Width, false );
             	drawPoint.Y	+=	size.Height;
 			// The time range runs from the first entry's time to the last entry's time, for
-			// example "1200 - 1230". A sheet with no entries throws here.
-			ReceiveContent	c0		=	(ReceiveContent)this.sheet.ReceiveContents [ 0 ];
-			ReceiveContent	cN		=	(ReceiveContent)this.sheet.ReceiveContents [ this.sheet.ReceiveContents.Count - 1 ];
-			string			GMTstr0	=	c0.Time;
-			string			GMTstrN	=	cN.Time;
+			// example "1200 - 1230". A sheet with no entries leaves both times empty.
+			string			GMTstr0	=	"";
+			string			GMTstrN	=	"";
+			if ( this.sheet.ReceiveContents.Count > 0 )	{
+				ReceiveContent	c0		=	(ReceiveContent)this.sheet.ReceiveContents [ 0 ];
+				ReceiveContent	cN		=	(ReceiveContent)this.sheet.ReceiveContents [ this.sheet.ReceiveContents.Count - 1 ];
+				GMTstr0	=	c0.Time;
+				GMTstrN	=	cN.Time;
+			}
 			string			GMTstr	=	string.Format ( "{0} - {1}", GMTstr0, GMTstrN );
             	size	=	drawString ( e.Graphics, "Time: {0} GMT", GMTstr, printFont, drawPoint, e.ClipRectangle.Width, false );
             	drawPoint.Y	+=	size.Height;
@@ -150,7 +156,7 @@ namespace BCLLog
             	// The rule goes 1 pixel below the header, and rows start 1 pixel below the rule.
             	PointF	startPoint	=	new PointF (             0         , drawPoint.Y + size.Height + 1 );
             	PointF	endPoint	=	new PointF ( e.ClipRectangle.Width,   drawPoint.Y + size.Height + 1 );
-            	e.Graphics.DrawLine	(  new	Pen ( Brushes.Black ), startPoint, endPoint );
+            	e.Graphics.DrawLine	(  Pens.Black, startPoint, endPoint );
 
             	PointF	linePoint	=	new PointF ();
             	linePoint.Y	=	drawPoint.Y + size.Height + 2;
@@ -211,6 +217,7 @@ namespace BCLLog
             	size	=	drawString ( e.Graphics, "Date of birth: {0}",	st.e_Birthday,	printFont, drawPoint, e.ClipRectangle.Width/2, false );
             	drawPoint.Y	+=	size.Height;
             	size	=	drawString ( e.Graphics, "Occupation: {0}",	st.e_Occupation,	printFont, drawPoint, e.ClipRectangle.Width/2, false );
+            	printFont.Dispose();
         }
     }
 }
