@@ -386,14 +386,28 @@ namespace BCL.Tests
             finally
             {
                 server.Stop();
-                // The form leaves its XmlReader on the downloaded file to the finalizer.
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
                 if (kept != null)
                     File.WriteAllText(downloaded, kept);
                 else if (newer)
                     File.Delete(downloaded);
             }
+        }
+
+        [Fact]
+        public void AnUnreachableUpdateServerIsReportedAndTheProgramGoesOn()
+        {
+            settings.dataupdataUrl = "http://127.0.0.1:1/Schedule.xml";
+            Start();
+            Func<string> said = Ui.AnswerMessage("ERROR", "OK");
+            Ui.Click(form, "scheduleDataUpdateToolStripMenuItem");
+            Assert.NotNull(said());
+            Assert.True(form.Visible);
+        }
+
+        [Fact]
+        public void TheAlarmCountsTheMinutesToTheSearchedTimeAcrossMidnight()
+        {
+            Assert.Equal("0015", new Time("0010").sub(new Time("2355")).stringValue());
         }
 
         [Fact]

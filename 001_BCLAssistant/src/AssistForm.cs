@@ -65,11 +65,12 @@ namespace BCLAssistant {
 			}
 			try {
 				if (document == null) {
-					XmlReader reader = XmlReader.Create(currentFileName);
-					while (reader.NodeType != XmlNodeType.Element) {
-						reader.Read();
+					using (XmlReader reader = XmlReader.Create(currentFileName)) {
+						while (reader.NodeType != XmlNodeType.Element) {
+							reader.Read();
+						}
+						document = XElement.Load(reader);
 					}
-					document = XElement.Load(reader);
 					String name = document.Attribute("name").Value;
 					this.Text = String.Format("BCLAssistant - {0}", name);
 				}
@@ -425,10 +426,16 @@ namespace BCLAssistant {
 		private void scheduleDataUpdateToolStripMenuItem_Click(object sender, EventArgs e) {
 			Settings settings = Settings.Default;
 			Uri u = new Uri(settings.dataupdataUrl);
-			HttpWebRequest req = (HttpWebRequest)WebRequest.Create(u);
-			HttpWebResponse res = (HttpWebResponse)req.GetResponse();
-			DateTime updataDateTime = res.LastModified;
-			res.Close();
+			DateTime updataDateTime;
+			try {
+				HttpWebRequest req = (HttpWebRequest)WebRequest.Create(u);
+				HttpWebResponse res = (HttpWebResponse)req.GetResponse();
+				updataDateTime = res.LastModified;
+				res.Close();
+			} catch (WebException ex) {
+				MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
 			DateTime currentDateTime = File.GetLastWriteTime(settings.XMLURLName);
 			if (updataDateTime.CompareTo(currentDateTime) > 0) {
 				DialogResult dr = MessageBox.Show("アップデートしますか？", "情報", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
@@ -438,6 +445,7 @@ namespace BCLAssistant {
 					WebClient wc = new WebClient();
 					wc.DownloadFile(u, newFileName);
 					settings.XMLURLName = newFileName;
+					settings.Save();
 					document = null;
 					timeList = null;
 					createDocument();

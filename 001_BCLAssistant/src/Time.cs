@@ -43,10 +43,11 @@ namespace BCLAssistant
         public Time sub(Time aTime) {
             int sub = aTime.Minute;
             int tar = this.minute;
-            // A target of 0 counts as 1440, so 0000 minus 2330 gives 30 rather than -1410.
-            if (tar == 0)
+            // A target earlier than the subtracted time counts as the next day, so 0000 minus 2330
+            // gives 30 rather than -1410, and 0010 minus 2355 gives 15.
+            if (tar < sub)
             {
-                tar = 1440;
+                tar += 1440;
             }
             int result = tar - sub;
             Time resultTime = new Time();
