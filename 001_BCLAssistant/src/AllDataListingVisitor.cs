@@ -110,12 +110,11 @@ namespace BCLAssistant
 
         public void visitTime(System.Xml.Linq.XElement xmlElem)
         {
-            XElement elem = xmlElem;
             // Attribute returns null when absent, so a time element without range, week or freq
             // throws here.
-            timeRange = elem.Attribute("range").Value;
-            weekName = elem.Attribute("week").Value;
-            freqList = elem.Attribute("freq").Value;
+            timeRange = xmlElem.Attribute("range").Value;
+            weekName = xmlElem.Attribute("week").Value;
+            freqList = xmlElem.Attribute("freq").Value;
             string searchStr = timeRange.Substring(0, 4);
             if (countries.Count > 0)
             {

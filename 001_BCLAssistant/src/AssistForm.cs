@@ -385,7 +385,7 @@ namespace BCLAssistant {
 			ListView.SelectedIndexCollection lic = bclListView.SelectedIndices;
 			if (lic.Count <= 0)
 				return;
-			int idx = (int)lic[0];
+			int idx = lic[0];
 			if (idx < 0)	return;
 			String url = (String)this.urls[idx];
 			ie.StartInfo.Arguments = quoteArgument(url);

@@ -50,8 +50,7 @@ namespace BCLAssistant {
 			// the scan. An unknown day gives null.
 			string[] c={sun,mon,tue,wed,thu,fri,sat,sun,null};
 			for(int i=0;c[i]!=null;i++){
-				string tmp=c[i];
-				if(tmp==day){
+				if(c[i]==day){
 					return c[i+1];
 				}
 			}

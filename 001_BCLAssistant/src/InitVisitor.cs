@@ -22,10 +22,8 @@ namespace BCLAssistant {
 		/* スケジュールので時刻データから時間リストを作る */
 		public void visitTime(XElement xmlElem){
 
-			XElement el = xmlElem;
-
-			XAttribute range=el.Attribute("range");
-			XAttribute week=el.Attribute("week");
+			XAttribute range=xmlElem.Attribute("range");
+			XAttribute week=xmlElem.Attribute("week");
 
 			// The conversion writes back into the XML attributes, so later visitors over the same
 			// tree see Japan times; running this visitor twice would shift them by nine hours

@@ -110,10 +110,9 @@ namespace BCLAssistant
 
         public void visitTime(System.Xml.Linq.XElement xmlElem)
         {
-            XElement elem = xmlElem;
-            timeRange = elem.Attribute("range").Value;
-            weekName = elem.Attribute("week").Value;
-            freqList = elem.Attribute("freq").Value;
+            timeRange = xmlElem.Attribute("range").Value;
+            weekName = xmlElem.Attribute("week").Value;
+            freqList = xmlElem.Attribute("freq").Value;
             // A range shorter than four characters makes Substring throw
             // ArgumentOutOfRangeException.
             string rangeTime = timeRange.Substring(0, 4);

@@ -41,9 +41,7 @@ namespace BCLAssistant {
 
 		/* 国 */
 		public void visitCountry(XElement xmlElem){
-			XElement el = xmlElem;
-
-			XAttribute name =el.Attribute("name");
+			XAttribute name =xmlElem.Attribute("name");
 
 			countryName=name.Value;
 		}
@@ -52,11 +50,9 @@ namespace BCLAssistant {
 		public void visitRadio(XElement xmlElem){
 			// Country, radio and language are remembered from the last element seen, relying on
 			// parent elements being visited before their times.
-			XElement el = xmlElem;
+			XAttribute name =xmlElem.Attribute("name");
 
-			XAttribute name =el.Attribute("name");
-
-			XAttribute url =el.Attribute("url");
+			XAttribute url =xmlElem.Attribute("url");
 
 			if(url == null){
 				urlName="";
@@ -69,25 +65,21 @@ namespace BCLAssistant {
 
 		/* 言語 */
 		public void visitLanguage(XElement xmlElem){
-			XElement el = (XElement)xmlElem;
-
-			XAttribute name =el.Attribute("name");
+			XAttribute name =xmlElem.Attribute("name");
 
 			langName=name.Value;
 		}
 
 		/* 時刻 */
 		public void visitTime(XElement xmlElem){
-			XElement el = xmlElem;
-
 			/* 以下本来のリストから取得、そしてリストへ */
-			XAttribute range=el.Attribute("range");
+			XAttribute range=xmlElem.Attribute("range");
 			timeRange=range.Value;
 
-			XAttribute week=el.Attribute("week");
+			XAttribute week=xmlElem.Attribute("week");
 			weekName=week.Value;
 
-			XAttribute freq=el.Attribute("freq");
+			XAttribute freq=xmlElem.Attribute("freq");
 			freqList=freq.Value;
 
 			string starttime=timeRange.Substring(0,4);

@@ -31,18 +31,15 @@ namespace BCLAssistant {
 
 		/* 国 */
 		public void visitCountry(XElement xmlElem){
-			XElement el = xmlElem;
-			XAttribute attr=el.Attribute("name");
+			XAttribute attr=xmlElem.Attribute("name");
 			countryName=attr.Value;
 		}
 
 		/* 放送局 */
 		public void visitRadio(XElement xmlElem){
-			XElement el = xmlElem;
+			XAttribute name =xmlElem.Attribute("name");
 
-			XAttribute name =el.Attribute("name");
-
-			XAttribute url =el.Attribute("url");
+			XAttribute url =xmlElem.Attribute("url");
 
 			if(url == null){
 				urlName="";

@@ -57,8 +57,7 @@ namespace BCLAssistant
 
         public bool isEqual(Time aTime) {
             bool check = false;
-            int org = minute;
-            if (org == aTime.Minute) {
+            if (minute == aTime.Minute) {
                 check = true;
             }
             return check;

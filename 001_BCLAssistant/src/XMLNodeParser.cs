@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Xml.Linq;
 
 namespace BCLAssistant {
@@ -22,7 +21,7 @@ namespace BCLAssistant {
 			}
 			// Children are visited depth-first in document order, so a visitor always sees a
 			// country before its radios and a radio before its times.
-			IEnumerable<XElement> e = xmlElem.Elements().Select(el => el);
+			IEnumerable<XElement> e = xmlElem.Elements();
 			foreach(XElement elem in e){
 				parseNode(v,elem);
 			}
