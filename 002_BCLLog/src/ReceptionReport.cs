@@ -213,12 +213,12 @@ namespace BCLLog
             // The time column is exactly as wide as its heading, so longer times wrap within it.
             float width1 = size.Width;
             // 切符のところのタイトルを得る
-            string text2 = "S I N P O";
-            size = measureString(e.Graphics, text2, null,
+            string codeTitle = "S I N P O";
+            size = measureString(e.Graphics, codeTitle, null,
                                  printFont, new SizeF(drawWidth, 100));
             // 切符のところのタイトルを描く
             pos.X = leftMargin + (drawWidth - size.Width - 12);
-            size = drawString(e.Graphics, text2, null, printFont,
+            size = drawString(e.Graphics, codeTitle, null, printFont,
                               pos, drawWidth, false);
             float width2 = size.Width;
             // 左端のマージンから用紙の右端のマージンまで、仕切線を描く
@@ -258,7 +258,7 @@ namespace BCLLog
                 // 改行する分を加算
                 float h = size.Height;
                 // コードを書く
-                pos2.X = leftMargin + drawWidth - width2 - 12;
+                pos2.X = pos2_x3;
                 size = drawString(e.Graphics, code, null,
                                           printFont, pos2, width2, true);
                 // Ｙ位置の更新
@@ -387,12 +387,12 @@ namespace BCLLog
                                       printFont, pos, drawWidth, false);
             float width1 = size.Width;
             // 切符のところのタイトルを得る
-            string text2 = "S I N P O";
-            size = measureString(e.Graphics, text2, null,
+            string codeTitle = "S I N P O";
+            size = measureString(e.Graphics, codeTitle, null,
                                  printFont, new SizeF(drawWidth, 100));
             // 切符のところのタイトルを描く
             pos.X = leftMargin + (drawWidth - size.Width - 12);
-            size = drawString(e.Graphics, text2, null, printFont,
+            size = drawString(e.Graphics, codeTitle, null, printFont,
                               pos, drawWidth, false);
             float width2 = size.Width;
             // 左端のマージンから用紙の右端のマージンまで、仕切線を描く
@@ -428,7 +428,7 @@ namespace BCLLog
                 // 改行する分を加算
                 float h = size.Height;
                 // コードを書く
-                pos2.X = leftMargin + drawWidth - width2 - 12;
+                pos2.X = pos2_x3;
                 size = drawString(e.Graphics, code, null,
                                           printFont, pos2, width2, true);
                 // Ｙ位置の更新

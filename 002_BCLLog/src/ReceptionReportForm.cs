@@ -34,7 +34,7 @@ namespace BCLLog
         private SizeF	documentSizeInPage()	{
         	PrintDocument	doc	=	new	PrintDocument();
         	PageSettings	ps	=	doc.PrinterSettings.DefaultPageSettings;
-        	RectangleF		bounds	=	(RectangleF)ps.Bounds;
+        	RectangleF		bounds	=	ps.Bounds;
         	return	new	SizeF	( bounds.Width, bounds.Height );
         }
 
@@ -146,12 +146,12 @@ namespace BCLLog
             	size	=	drawString ( e.Graphics, "Program details", null, printFont, drawPoint, e.ClipRectangle.Width, true );	//	title
             	drawPoint.X	=	12;
             	size	=	drawString ( e.Graphics, "Time", null, printFont, drawPoint, e.ClipRectangle.Width, false );	//	header
-            	string		hretime	=	"S I N P O";
-            	size	=	measureString ( e.Graphics, hretime, null, printFont, new SizeF ( e.ClipRectangle.Width, 100 ) );
+            	string		codeTitle	=	"S I N P O";
+            	size	=	measureString ( e.Graphics, codeTitle, null, printFont, new SizeF ( e.ClipRectangle.Width, 100 ) );
             	// Right-aligns the SINPO header with a 12-pixel margin, measured first so the text
             	// ends at the page edge minus the margin.
             	drawPoint.X	=	e.ClipRectangle.Width - size.Width - 12;
-            	size	=	drawString ( e.Graphics, hretime, null, printFont, drawPoint, e.ClipRectangle.Width, false );	//	header
+            	size	=	drawString ( e.Graphics, codeTitle, null, printFont, drawPoint, e.ClipRectangle.Width, false );	//	header
             	
             	// The rule goes 1 pixel below the header, and rows start 1 pixel below the rule.
             	PointF	startPoint	=	new PointF (             0         , drawPoint.Y + size.Height + 1 );
@@ -166,7 +166,6 @@ namespace BCLLog
             	// wrapped 10 pixels inside that. On a 800-wide page the content is 690 wide.
             	float	contentLeft			=	timeLeft + 40;
             	float	contentRight		=	e.ClipRectangle.Width - 50;
-            	float	codeRight			=	contentRight - 10;
             	float	contentAreaWidth	=	contentRight - contentLeft - 10;
             	
             int	count	=	this.sheet.ReceiveContents.Count;
@@ -182,14 +181,14 @@ namespace BCLLog
             		size	=	drawString ( e.Graphics, body, null, printFont, linePoint, contentAreaWidth, false );
 					// The row advances by the content height alone, because only the content can
 					// wrap to several lines.
-					float	maxHetatHeight	=	size.Height;
+					float	rowHeight	=	size.Height;
             		size	=	measureString ( e.Graphics, code, null, printFont, new SizeF ( contentAreaWidth, 100 ) );
             		// The code is right-aligned 14 pixels from the edge and can overlap the right
             		// part of the content column.
             		linePoint.X	=	e.ClipRectangle.Width - size.Width - 14;
             		size	=	drawString ( e.Graphics, code, null, printFont, linePoint, contentAreaWidth, false );
             		
-            		linePoint.Y	+=	maxHetatHeight;
+            		linePoint.Y	+=	rowHeight;
             	}
             	
             	drawPoint.X	=	pageLeft;

@@ -32,7 +32,7 @@ namespace BCLLog
     			XAttribute	frequency	=	new XAttribute ( "Frequency", sheet.Frequency ) ;
     			XAttribute	language	=	new XAttribute ( "Language", sheet.Language ) ;
     			XAttribute	comment	=	new XAttribute ( "Comment", sheet.Comment ) ;
-				XElement	xSheetA	=	new XElement ( "LogSheet", registDate, receiveDate, radioStation, frequency, language, comment );
+				XElement	xSheet	=	new XElement ( "LogSheet", registDate, receiveDate, radioStation, frequency, language, comment );
 				
 				for ( int j = 0; j < sheet.ReceiveContents.Count; j ++ )	{
 					ReceiveContent	recContent	=	(ReceiveContent)sheet.ReceiveContents [ j ];
@@ -40,10 +40,10 @@ namespace BCLLog
     				XAttribute	content	=	new XAttribute ( "Content", recContent.Content ) ;
     				XAttribute	code	=	new XAttribute ( "Code", recContent.Code ) ;
     				XElement	xRecContent	=	new XElement ( "ReceiveContent", time, content, code );
-					xSheetA.Add ( xRecContent );
+					xSheet.Add ( xRecContent );
 				}
 				
-				sheets.Add ( xSheetA );
+				sheets.Add ( xSheet );
 			}
             return sheets;
         }
