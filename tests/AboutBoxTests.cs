@@ -33,7 +33,7 @@ namespace BCL.Tests
         {
             using (BCLLog.BCLLogForm form = new BCLLog.BCLLogForm())
             {
-                string shown = ShowAbout(form, "virsionInfoToolStripMenuItem");
+                string shown = ShowAbout(form, "versionInfoToolStripMenuItem");
                 Assert.Equal("BCLLogのバージョン情報|バージョン 1.0.0.0|BCLLog", shown);
             }
         }

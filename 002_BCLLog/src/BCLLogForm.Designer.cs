@@ -86,7 +86,7 @@ namespace BCLLog
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.virsionInfoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.versionInfoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fileOpenFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.fileSaveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.languageTextBox = new System.Windows.Forms.TextBox();
@@ -579,17 +579,17 @@ namespace BCLLog
             // helpToolStripMenuItem
             // 
             this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.virsionInfoToolStripMenuItem});
+            this.versionInfoToolStripMenuItem});
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
             this.helpToolStripMenuItem.Size = new System.Drawing.Size(75, 22);
             this.helpToolStripMenuItem.Text = "ヘルプ(&H)";
             // 
-            // virsionInfoToolStripMenuItem
+            // versionInfoToolStripMenuItem
             // 
-            this.virsionInfoToolStripMenuItem.Name = "virsionInfoToolStripMenuItem";
-            this.virsionInfoToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
-            this.virsionInfoToolStripMenuItem.Text = "BCLLogのバージョン情報(&A)";
-            this.virsionInfoToolStripMenuItem.Click += new System.EventHandler(this.virsionInfoToolStripMenuItem_Click);
+            this.versionInfoToolStripMenuItem.Name = "versionInfoToolStripMenuItem";
+            this.versionInfoToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
+            this.versionInfoToolStripMenuItem.Text = "BCLLogのバージョン情報(&A)";
+            this.versionInfoToolStripMenuItem.Click += new System.EventHandler(this.versionInfoToolStripMenuItem_Click);
             // 
             // fileOpenFileDialog
             // 
@@ -730,7 +730,7 @@ namespace BCLLog
         private System.Windows.Forms.ToolStripMenuItem closeToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem virsionInfoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem versionInfoToolStripMenuItem;
         private System.Windows.Forms.OpenFileDialog fileOpenFileDialog;
         private System.Windows.Forms.SaveFileDialog fileSaveFileDialog;
         private System.Windows.Forms.ToolStripMenuItem autoToolStripMenuItem;
@@ -949,7 +949,7 @@ namespace BCLLog
 
         private void contentsRemoveButton_Click(object sender, EventArgs e)
         {
-            int index = getReceiveContenstListViewIndex();
+            int index = getReceiveContentsListViewIndex();
 
             if (index < 0)
                 return;
@@ -976,7 +976,7 @@ namespace BCLLog
 
         private void receiveContentsListView_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int index = getReceiveContenstListViewIndex();
+            int index = getReceiveContentsListViewIndex();
 
             if (index < 0)
                 return;
@@ -1277,7 +1277,7 @@ namespace BCLLog
                 updated = true;
         }
 
-        private int getReceiveContenstListViewIndex()
+        private int getReceiveContentsListViewIndex()
         {
             ListView.SelectedIndexCollection indices = receiveContentsListView.SelectedIndices;
 
@@ -1291,7 +1291,7 @@ namespace BCLLog
 
         private void timeTextBox_TextChanged(object sender, EventArgs e)
         {
-            int index = getReceiveContenstListViewIndex();
+            int index = getReceiveContentsListViewIndex();
 
             if (index < 0)
                 return;
@@ -1317,7 +1317,7 @@ namespace BCLLog
 
         private void contentTextBox_TextChanged(object sender, EventArgs e)
         {
-            int index = getReceiveContenstListViewIndex();
+            int index = getReceiveContentsListViewIndex();
 
             if (index < 0)
                 return;
@@ -1343,7 +1343,7 @@ namespace BCLLog
 
         private void codeTextBox_TextChanged(object sender, EventArgs e)
         {
-            int index = getReceiveContenstListViewIndex();
+            int index = getReceiveContentsListViewIndex();
 
             if (index < 0)
                 return;
@@ -1438,7 +1438,7 @@ namespace BCLLog
             pageSetupDialog.ShowDialog();
         }
 
-        private void virsionInfoToolStripMenuItem_Click(object sender, EventArgs e)
+        private void versionInfoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AboutBox dialog = new AboutBox();
 
