@@ -269,6 +269,11 @@ namespace BCL.Tests
             SearchBox = HHmm(1);
             Ui.Call(form, "updateTime", null, EventArgs.Empty);
             Assert.Equal(1, Ui.Get<int>(form, "soundLoopCount"));
+            // The timer's ticks come a second apart. Mono's looping player drops a Stop that comes
+            // before its thread holds the sound data, and then plays on past the test (and hangs the
+            // test host at exit), so the ticks wait for that.
+            System.Media.SoundPlayer sound = Ui.Get<System.Media.SoundPlayer>(form, "sound");
+            System.Threading.SpinWait.SpinUntil(() => Ui.Get<object>(sound, "adata") != null, 5000);
             for (int i = 0; i < 5; i++)
                 Ui.Call(form, "updateTime", null, EventArgs.Empty);
             Assert.Equal(5, Ui.Get<int>(form, "soundLoopCount"));
