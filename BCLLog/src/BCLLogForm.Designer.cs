@@ -1189,9 +1189,7 @@ namespace BCLLog
             if (indices.Count <= 0)
                 return -1;
 
-            int index = indices[0];
-
-            return index;
+            return indices[0];
         }
 
         private void receiveDateTextBox_TextChanged(object sender, EventArgs e)
@@ -1284,9 +1282,7 @@ namespace BCLLog
             if (indices.Count <= 0)
                 return -1;
 
-            int index = indices[0];
-
-            return index;
+            return indices[0];
         }
 
         private void timeTextBox_TextChanged(object sender, EventArgs e)

@@ -67,8 +67,7 @@ namespace BCLLog
             // parsed as placeholders.
             string s = argString != null ?
                 string.Format(format, argString) : format;
-            SizeF size = g.MeasureString(s, font, maxSize);
-            return size;
+            return g.MeasureString(s, font, maxSize);
         }
 
         /// <summary>
@@ -181,12 +180,12 @@ namespace BCLLog
             // time; a sheet with no entries leaves it empty.
             if (sheet.ReceiveContents.Count > 0)
             {
-                ReceiveContent content1 =
+                ReceiveContent firstContent =
                     (ReceiveContent)sheet.ReceiveContents[0];
-                ReceiveContent content2 =
+                ReceiveContent lastContent =
                     (ReceiveContent)sheet.ReceiveContents[sheet.ReceiveContents.Count - 1];
-                start = content1.Time;
-                end = content2.Time;
+                start = firstContent.Time;
+                end = lastContent.Time;
             }
             string time = string.Format("{0} - {1}", start, end);
             size = drawString(e.Graphics, "Time: {0} GMT", time,
@@ -222,13 +221,13 @@ namespace BCLLog
                               pos, drawWidth, false);
             float width2 = size.Width;
             // 左端のマージンから用紙の右端のマージンまで、仕切線を描く
-            PointF start_ = new PointF(leftMargin,
+            PointF lineStart = new PointF(leftMargin,
                                        pos.Y + size.Height + 1);
-            PointF end_ = new PointF((leftMargin + drawWidth),
+            PointF lineEnd = new PointF((leftMargin + drawWidth),
                                      pos.Y + size.Height + 1);
             // Rule runs 1 unit below the heading row; data starts 1 unit below that so it does not
             // touch the line.
-            e.Graphics.DrawLine(Pens.Black, start_, end_);
+            e.Graphics.DrawLine(Pens.Black, lineStart, lineEnd);
             PointF pos2 = new PointF(); // 次にデータが始まる位置を記憶しておく
             pos2.Y = pos.Y + size.Height + 2;
             // それぞれ横方向の位置を決め打ち
@@ -256,13 +255,13 @@ namespace BCLLog
                 size = drawString(e.Graphics, detail, null,
                                           printFont, pos2, width3, false);
                 // 改行する分を加算
-                float h = size.Height;
+                float rowHeight = size.Height;
                 // コードを書く
                 pos2.X = pos2_x3;
                 size = drawString(e.Graphics, code, null,
                                           printFont, pos2, width2, true);
                 // Ｙ位置の更新
-                pos2.Y += h;
+                pos2.Y += rowHeight;
             }
 
             // "ご報告" を印刷する
@@ -362,12 +361,12 @@ namespace BCLLog
             // list is.
             if (sheet.ReceiveContents.Count > 0)
             {
-                ReceiveContent content1 =
+                ReceiveContent firstContent =
                     (ReceiveContent)sheet.ReceiveContents[0];
-                ReceiveContent content2 =
+                ReceiveContent lastContent =
                     (ReceiveContent)sheet.ReceiveContents[sheet.ReceiveContents.Count - 1];
-                start = content1.Time;
-                end = content2.Time;
+                start = firstContent.Time;
+                end = lastContent.Time;
             }
             string time = string.Format("{0} - {1}", start, end);
             size = drawString(e.Graphics, "受信時間: {0} JST", time,
@@ -396,11 +395,11 @@ namespace BCLLog
                               pos, drawWidth, false);
             float width2 = size.Width;
             // 左端のマージンから用紙の右端のマージンまで、仕切線を描く
-            PointF start_ = new PointF(leftMargin,
+            PointF lineStart = new PointF(leftMargin,
                                        pos.Y + size.Height + 1);
-            PointF end_ = new PointF((leftMargin + drawWidth),
+            PointF lineEnd = new PointF((leftMargin + drawWidth),
                                      pos.Y + size.Height + 1);
-            e.Graphics.DrawLine(Pens.Black, start_, end_);
+            e.Graphics.DrawLine(Pens.Black, lineStart, lineEnd);
             PointF pos2 = new PointF(); // 次にデータが始まる位置を記憶しておく
             pos2.Y = pos.Y + size.Height + 2;
             // それぞれ横方向の位置を決め打ち
@@ -426,13 +425,13 @@ namespace BCLLog
                 size = drawString(e.Graphics, detail, null,
                                           printFont, pos2, width3, false);
                 // 改行する分を加算
-                float h = size.Height;
+                float rowHeight = size.Height;
                 // コードを書く
                 pos2.X = pos2_x3;
                 size = drawString(e.Graphics, code, null,
                                           printFont, pos2, width2, true);
                 // Ｙ位置の更新
-                pos2.Y += h;
+                pos2.Y += rowHeight;
             }
 
             // "ご報告" を印刷する

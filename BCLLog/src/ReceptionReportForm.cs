@@ -127,10 +127,10 @@ namespace BCLLog
 			string			GMTstr0	=	"";
 			string			GMTstrN	=	"";
 			if ( this.sheet.ReceiveContents.Count > 0 )	{
-				ReceiveContent	c0		=	(ReceiveContent)this.sheet.ReceiveContents [ 0 ];
-				ReceiveContent	cN		=	(ReceiveContent)this.sheet.ReceiveContents [ this.sheet.ReceiveContents.Count - 1 ];
-				GMTstr0	=	c0.Time;
-				GMTstrN	=	cN.Time;
+				ReceiveContent	firstContent		=	(ReceiveContent)this.sheet.ReceiveContents [ 0 ];
+				ReceiveContent	lastContent		=	(ReceiveContent)this.sheet.ReceiveContents [ this.sheet.ReceiveContents.Count - 1 ];
+				GMTstr0	=	firstContent.Time;
+				GMTstrN	=	lastContent.Time;
 			}
 			string			GMTstr	=	string.Format ( "{0} - {1}", GMTstr0, GMTstrN );
             	size	=	drawString ( e.Graphics, "Time: {0} GMT", GMTstr, printFont, drawPoint, e.ClipRectangle.Width, false );
