@@ -199,15 +199,14 @@ namespace BCLAssistant {
 				return;
 			}
 			this.fNearTime = true;
-			DateTime asDateTime = DateTime.Now;
-			string curt = String.Format("{0:HHmm}", asDateTime);
+			string curt = String.Format("{0:HHmm}", DateTime.Now);
 			string nearTime = null;
 			int cur_t = Convert.ToInt32(curt);
 			for (int i = 0; i < timeList.Count; i++) {
-				String timeRange = (String)timeList[i];
-				int times = Convert.ToInt32(timeRange);
-				if (cur_t < times) {
-					nearTime = timeRange;
+				String startTime = (String)timeList[i];
+				int start = Convert.ToInt32(startTime);
+				if (cur_t < start) {
+					nearTime = startTime;
 					break;
 				}
 			}
@@ -426,18 +425,18 @@ namespace BCLAssistant {
 		private void scheduleDataUpdateToolStripMenuItem_Click(object sender, EventArgs e) {
 			Settings settings = Settings.Default;
 			Uri u = new Uri(settings.dataupdataUrl);
-			DateTime updataDateTime;
+			DateTime updateDateTime;
 			try {
 				HttpWebRequest req = (HttpWebRequest)WebRequest.Create(u);
 				HttpWebResponse res = (HttpWebResponse)req.GetResponse();
-				updataDateTime = res.LastModified;
+				updateDateTime = res.LastModified;
 				res.Close();
 			} catch (WebException ex) {
 				MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 			DateTime currentDateTime = File.GetLastWriteTime(settings.XMLURLName);
-			if (updataDateTime.CompareTo(currentDateTime) > 0) {
+			if (updateDateTime.CompareTo(currentDateTime) > 0) {
 				DialogResult dr = MessageBox.Show("アップデートしますか？", "情報", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 				if (dr == DialogResult.OK) {
 					String documents = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);

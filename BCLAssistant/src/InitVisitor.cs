@@ -34,10 +34,8 @@ namespace BCLAssistant {
 				week.SetValue(t.convertDaysUTCToJST());
 			}
 
-			string r=range.Value;
-
 			// A range looks like "HHMM-HHMM"; the first four characters are the start time.
-			string starttime=r.Substring(0,4);
+			string starttime=range.Value.Substring(0,4);
 
 			bool exist=false;
 			IEnumerator ie=startTimeList.GetEnumerator();

@@ -33,10 +33,9 @@ namespace BCLAssistant {
 			this.freqs=new ArrayList();
 			this.urls=new ArrayList();
 
-			DateTime date = DateTime.Now;
  			// Times are compared as "HHmm" strings, which matches the format of the schedule
  			// ranges.
- 			curTime = string.Format("{0:HHmm}",date);
+ 			curTime = string.Format("{0:HHmm}",DateTime.Now);
 		}
 
 		/* 国 */
