@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -91,9 +92,14 @@ namespace BCL.Tests
             });
         }
 
-        /// <summary>Answers Mono's open or save file dialog with the given file.</summary>
+        /// <summary>
+        /// Answers Mono's open or save file dialog with the given file. The dialog opens in the folder
+        /// that it remembers (~/.mono/mwf_config), or in ~/Desktop where that is gone, and where that
+        /// is gone too, Open or Save only brings a message box; so it first remembers the file's folder.
+        /// </summary>
         public static void AnswerFileDialog(string file)
         {
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", Path.GetDirectoryName(file) });
             Answer(f => f.GetType().Name == "DialogForm", f =>
             {
                 All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
